@@ -14,7 +14,7 @@ namespace VBUtils.Evtatec.Utils
 
             // Dividing by 2^20 gives a double; Convert.ToInt64 rounds it to the nearest whole
             // megabyte, ties to even, so 1.5 MB becomes 2.
-            functionReturnValue = Convert.ToInt64(drv.TotalSize / (Math.Pow(2L, 20)));
+            functionReturnValue = Convert.ToInt64(drv.TotalSize / Math.Pow(2, 20));
 
             return functionReturnValue;
         }
@@ -28,7 +28,7 @@ namespace VBUtils.Evtatec.Utils
 
             // AvailableSpace is the space free to the current user, which can be less than the
             // drive's total free space.
-            functionReturnValue = Convert.ToInt64(drv.AvailableSpace / (Math.Pow(2L, 20)));
+            functionReturnValue = Convert.ToInt64(drv.AvailableSpace / Math.Pow(2, 20));
 
             return functionReturnValue;
         }
